@@ -1,0 +1,6 @@
+/// <summary>
+/// State passed to the message delegates.
+/// </summary>
+internal struct MessageContext<T>
+{
+}
