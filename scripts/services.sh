@@ -26,3 +26,16 @@ PIDS+=($!)
 for _ in $(seq 60); do mariadb-admin --socket="$RUN/db.sock" -uroot ping >/dev/null 2>&1 && break; sleep 0.5; done
 mariadb --socket="$RUN/db.sock" -uroot -e "CREATE USER 'devmgr'@'127.0.0.1' IDENTIFIED BY 'devmgr'; GRANT ALL ON *.* TO 'devmgr'@'127.0.0.1';"
 export DEVICEMANAGER_CONNECTION="Server=127.0.0.1;Port=$DB_PORT;User ID=devmgr;Password=devmgr;Database=devicemanager"
+
+# Stand-ins from stubs/: the pty shim, and the video router on one end of a socat pty pair
+gcc -shared -fPIC -O2 -o "$RUN/libptyshim.so" "$ROOT/stubs/ptyshim.c" -ldl
+export LD_PRELOAD="$RUN/libptyshim.so"
+dotnet build "$ROOT/stubs/Stubs.csproj" -o "$RUN/stubs" --nologo -v q >/dev/null
+socat pty,raw,echo=0,link="$RUN/router-app" pty,raw,echo=0,link="$RUN/router-dev" 2>"$RUN/socat.log" &
+PIDS+=($!)
+for _ in $(seq 50); do [ -e "$RUN/router-app" ] && [ -e "$RUN/router-dev" ] && break; sleep 0.1; done
+mkfifo "$RUN/router-panel"
+export VIDEOROUTER_PORT="$RUN/router-app" VIDEOROUTER_STUB_LOG="$RUN/router.log" VIDEOROUTER_STUB_PANEL="$RUN/router-panel"
+dotnet "$RUN/stubs/Stubs.dll" router "$RUN/router-dev" "$VIDEOROUTER_STUB_LOG" "$VIDEOROUTER_STUB_PANEL" &
+PIDS+=($!)
+for _ in $(seq 100); do [ -e "$VIDEOROUTER_STUB_LOG" ] && break; sleep 0.1; done

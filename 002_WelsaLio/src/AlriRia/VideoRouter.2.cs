@@ -300,6 +300,7 @@ namespace AlriRia
             public long WaitAfterWrite;
             public List<S_TypeList> TypeList;
             public int MaxPreset;
+            public int DeviceIndex;
         }
 
         private interface _iVideoProcessor

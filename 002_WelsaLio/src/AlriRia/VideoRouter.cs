@@ -24,7 +24,7 @@ namespace AlriRia
                     // Any failure while looking up the current device, such as an index outside
                     // the device list, leaves the result at 0. Callers therefore see 0 presets
                     // rather than an exception.
-                    Reply = azd.V_VideoDevice[azd.DeviceIndex].MaxPreset;
+                    Reply = azd.TypeList[azd.DeviceIndex].MaxPreset;
                 }
                 catch (System.Exception)
                 {
@@ -40,7 +40,7 @@ namespace AlriRia
         /// <returns></returns>
         public S_TypeList[] _List_Devices()
         {
-            return azd.V_VideoDevice.ToArray();
+            return azd.TypeList.ToArray();
         }
         /// <summary>
         /// 寫入視訊音訊從綁定，有視訊時也寫入音訊
@@ -179,7 +179,7 @@ namespace AlriRia
         /// <returns></returns>
         private bool _EnumType(S_TypeList enum_Type)
         {
-            return enum_Type.Type == azd.enum_Type;
+            return enum_Type.Type == azd.Type;
         }
 
         private sealed partial class RS232Device : VideoRouter.IVideoDevice
@@ -213,9 +213,9 @@ namespace AlriRia
                 _mController.OutputsInputs = new VideoRouter.S_OutputInput[OutputAmount + 1];
             }
 
-            public event VideoRouter.VideoSwitched OnVideoSwitched;
-            public event VideoRouter.Event_evError OnError;
-            public event VideoRouter.Event_evStatus OnStatus;
+            public event VideoRouter._evStatus OnVideoSwitched;
+            public event VideoRouter._evError OnError;
+            public event VideoRouter._evStatus OnStatus;
 
             /// <summary>
             /// The finalizer closes the port and releases the queue and state. An instance that is
@@ -392,7 +392,7 @@ namespace AlriRia
                         }
                     }
                 }
-                return false;
+                return IsOpen();
             }
             public void Close()
             {
