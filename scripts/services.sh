@@ -39,3 +39,10 @@ export VIDEOROUTER_PORT="$RUN/router-app" VIDEOROUTER_STUB_LOG="$RUN/router.log"
 dotnet "$RUN/stubs/Stubs.dll" router "$RUN/router-dev" "$VIDEOROUTER_STUB_LOG" "$VIDEOROUTER_STUB_PANEL" &
 PIDS+=($!)
 for _ in $(seq 100); do [ -e "$VIDEOROUTER_STUB_LOG" ] && break; sleep 0.1; done
+
+# The CP950 stand-in on 127.0.0.1, its port a setting
+CP950_PORT=$(free_port)
+export CP950_URL="http://127.0.0.1:$CP950_PORT/"
+dotnet "$RUN/stubs/Stubs.dll" cp950 "$CP950_PORT" "$ROOT/stubs/cp950-state.xml" &
+PIDS+=($!)
+for _ in $(seq 100); do (echo >"/dev/tcp/127.0.0.1/$CP950_PORT") 2>/dev/null && break; sleep 0.1; done

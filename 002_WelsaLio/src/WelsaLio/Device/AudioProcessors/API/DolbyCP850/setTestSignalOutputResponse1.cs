@@ -1,4 +1,4 @@
-namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
+namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
 {
     using System.CodeDom.Compiler;
 	using System.Diagnostics;
@@ -13,6 +13,10 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
         
         [MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
         public setTestSignalOutputResponse setTestSignalOutputResponse;
+
+        public setTestSignalOutputResponse1()
+        {
+        }
 
         public setTestSignalOutputResponse1(setTestSignalOutputResponse setTestSignalOutputResponse)
         {

@@ -1,4 +1,4 @@
-namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
+namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
 {
     using System.CodeDom.Compiler;
 	using System.Diagnostics;
@@ -14,6 +14,10 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
 		[MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
 		public setTimeZoneResponse setTimeZoneResponse;
 		
+		public setTimeZoneResponse1()
+        {
+        }
+
 		public setTimeZoneResponse1(setTimeZoneResponse setTimeZoneResponse)
         {
             this.setTimeZoneResponse = setTimeZoneResponse;

@@ -1,4 +1,4 @@
-namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
+namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
 {
     using System.CodeDom.Compiler;
 	using System.Diagnostics;
@@ -14,6 +14,10 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
 		[MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_1", Order=0)]
 		public setWayParamsRequest setWayParamsRequest;
 		
+		public setWayParamsRequest1()
+        {
+        }
+
 		public setWayParamsRequest1(setWayParamsRequest setWayParamsRequest)
         {
             this.setWayParamsRequest = setWayParamsRequest;

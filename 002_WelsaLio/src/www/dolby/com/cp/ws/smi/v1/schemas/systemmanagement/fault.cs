@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace www.dolby.com.cp.ws.smi.v1.schemas.systemmanagement
+namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
