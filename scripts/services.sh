@@ -1,6 +1,7 @@
 # Sourced by run-tests.sh and run-example.sh: installs what is missing, then starts a throwaway
 # MariaDB server on 127.0.0.1 and exports the settings the code reads. Everything stops on exit.
 ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
+export PATH="$PATH:/usr/sbin:/sbin"
 RUN=$(mktemp -d /tmp/backend.XXXXXX)
 PIDS=()
 cleanup() { for p in "${PIDS[@]}"; do kill "$p" 2>/dev/null || true; done; wait 2>/dev/null || true; rm -rf "$RUN"; }
