@@ -13,6 +13,7 @@ using System.Xml.Linq;
 static class Cp950StandIn
 {
     static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+    static readonly XNamespace Fault = "http://www.dolby.com/cp/ws/smi/v1_0";
     static readonly string[] FilterKinds = { "crossover", "shelf", "parametric", "allPass" };
     static XElement state;
 
@@ -34,7 +35,7 @@ static class Cp950StandIn
             var body = reason == null ? response : new XElement(Soap + "Fault",
                 new XElement("faultcode", "s:Client"),
                 new XElement("faultstring", reason),
-                new XElement("detail", new XElement(XNamespace.Get("http://www.dolby.com/cp/ws/smi/v1_0") + "fault", new XElement(XNamespace.Get("http://www.dolby.com/cp/ws/smi/v1_0") + "reason", reason))));
+                new XElement("detail", new XElement(Fault + "fault", new XElement(Fault + "reason", reason))));
             var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap), new XElement(Soap + "Body", body));
             byte[] bytes = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
             context.Response.StatusCode = reason == null ? 200 : 500;
@@ -63,8 +64,9 @@ static class Cp950StandIn
                 return null;
             case "setWayFilter":
                 var filter = args.Skip(2).Single();
-                Way("WayFilters", request).Elements().Where(f => Id(f) == Id(filter)).Remove();
-                Way("WayFilters", request).Add(filter);
+                var filters = Way("WayFilters", request);
+                filters.Elements().Where(f => Id(f) == Id(filter)).Remove();
+                filters.Add(filter);
                 return null;
             case "deleteWayFilter":
                 Way("WayFilters", request).Elements().Where(f => Id(f) == (string)request.Element("id")).Remove();
