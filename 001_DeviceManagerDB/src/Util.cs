@@ -112,6 +112,8 @@ namespace DeviceManagerDB
             }
             catch (Exception)
             {
+                // A database that cannot be created is not passed off as existing.
+                throw;
             }
 
             try
