@@ -57,11 +57,11 @@ static class VideoRouterStandIn
             if (output >= 1 && output <= Outputs && input >= 1 && input <= Inputs) table[output] = input;
     }
 
-    // A "dcs" header padded to 54 characters, then one 9-character record per output
+    // The 10-character header "dcs status", then one 9-character record per output
     // ("oo iiii, ": output, separator, input), then "output 16:".
     static string Status()
     {
-        var reply = new StringBuilder("dcs status".PadRight(54));
+        var reply = new StringBuilder("dcs status");
         lock (table)
             for (int o = 1; o <= Outputs; o++) reply.Append($"{o:00} {table[o]:0000}, ");
         return reply.Append($"output {Outputs:00}:\r\n").ToString();

@@ -16,15 +16,19 @@ using Xunit;
 
 public class StreamingTests
 {
-    private static async Task ExchangeAsync(DeviceConnectionArgumentBase arguments)
+    // The peer accepts the client device's connection, or connects to the listener device's port.
+    private static async Task ExchangeAsync(DeviceConnectionArgumentBase arguments, bool deviceListens = false)
     {
         var server = new TcpListener(IPAddress.Loopback, 0);
         server.Start();
         int port = ((IPEndPoint)server.LocalEndpoint).Port;
+        if (deviceListens) server.Stop();
         try
         {
-            var device = await arguments.CreateDeviceAsync(port + ":127.0.0.1");
-            using var peer = await server.AcceptTcpClientAsync();
+            var creating = arguments.CreateDeviceAsync(port + ":127.0.0.1");
+            using var peer = deviceListens ? new TcpClient() : await server.AcceptTcpClientAsync();
+            if (deviceListens) await peer.ConnectAsync(IPAddress.Loopback, port);
+            var device = await creating;
             var stream = peer.GetStream();
 
             await device.WriteAsync(Encoding.ASCII.GetBytes("PING"));
@@ -49,7 +53,7 @@ public class StreamingTests
     public Task ClientArguments_ConnectAndExchangeBytes() => ExchangeAsync(new TcpClientDeviceConnectionArguments());
 
     [Fact]
-    public Task ListenerArguments_ConnectAndExchangeBytes() => ExchangeAsync(new TcpListenerDeviceListeningArguments());
+    public Task ListenerArguments_ConnectAndExchangeBytes() => ExchangeAsync(new TcpListenerDeviceListeningArguments(), deviceListens: true);
 
     [Fact]
     public async Task ClientArguments_NothingListening_ThrowsConnectingException()

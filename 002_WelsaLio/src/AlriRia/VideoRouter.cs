@@ -597,8 +597,11 @@ namespace AlriRia
                                 // Unread bytes are drained and the buffers cleared before asking
                                 // for status. The parsed reply then holds only the answer to this
                                 // request.
-                                this.ReadData();
-                                _mController.Card_Return = string.Empty;
+                                lock (this)
+                                {
+                                    this.ReadData();
+                                    _mController.Card_Return = string.Empty;
+                                }
                                 _mParam.CommandBuffer.Clear();
                                 strSendString = "SUP,I";
                                 // Status requests pass false, so a failed write here raises no
@@ -632,9 +635,9 @@ namespace AlriRia
                                 }
                                 try
                                 {
-                                    tempstring = tempstring.Substring(i + 10, cout_indexEnd - (i + 10));
+                                    tempstring = tempstring.Substring(Loc_Startindex + 10, cout_indexEnd - (Loc_Startindex + 10));
 
-                                    j = i + 10;
+                                    j = 0;
                                     for (Outputcounter = 1; Outputcounter <= OutputAmount; Outputcounter++)
                                     {
                                         V_Value = Convert.ToInt32(tempstring.Substring(j, 2));
@@ -730,8 +733,11 @@ namespace AlriRia
                 try
                 {
                     // DataReceived is raised on a SerialPort worker thread. Each chunk is appended
-                    // to Card_Return, which the timer side scans and clears.
-                    _mController.Card_Return += ReadData();
+                    // to Card_Return, which the timer side scans and clears under the same lock.
+                    lock (this)
+                    {
+                        _mController.Card_Return += ReadData();
+                    }
                 }
                 catch (Exception)
                 {
@@ -747,8 +753,11 @@ namespace AlriRia
                 {
                     // Leftover input is discarded and the reply buffer emptied before sending. The
                     // completion check for this command then only sees bytes that arrive after it.
-                    this.ReadData();
-                    this._mController.Card_Return = string.Empty;
+                    lock (this)
+                    {
+                        this.ReadData();
+                        this._mController.Card_Return = string.Empty;
+                    }
                     if (string.IsNullOrEmpty(TcpSw_Data.Command))
                     {
                         // Without an explicit command, the text is built from the input and output

@@ -27,11 +27,13 @@ namespace WelsaLio.Device.Streaming.Arguments.Listeners
 
             IPEndPoint ipep = new IPEndPoint(host, port);
 
-            TcpClient client = new TcpClient();
+            TcpListener listener = new TcpListener(ipep);
+            TcpClient client = null;
             bool disposeClient = true;
             try
             {
-                await client.ConnectAsync(ipep.Address, ipep.Port).ConfigureAwait(false);
+                listener.Start();
+                client = await listener.AcceptTcpClientAsync().ConfigureAwait(false);
                 TcpListenerCommunicationDevice device = new TcpListenerCommunicationDevice(client, this);
                 // Ownership of the client passes to the device here; until then any exception
                 // leaves disposeClient set and the finally block releases the socket.
@@ -46,6 +48,8 @@ namespace WelsaLio.Device.Streaming.Arguments.Listeners
             }
             finally
             {
+                // Listening ends with the first accepted client.
+                listener.Stop();
                 if (disposeClient)
                 {
                     client.DisposeAndForget();
