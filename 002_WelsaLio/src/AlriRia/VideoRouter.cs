@@ -24,7 +24,7 @@ namespace AlriRia
                     // Any failure while looking up the current device, such as an index outside
                     // the device list, leaves the result at 0. Callers therefore see 0 presets
                     // rather than an exception.
-                    Reply = azd.TypeList[azd.DeviceIndex].MaxPreset;
+                    Reply = _init.TypeList[_init.DeviceIndex].MaxPreset;
                 }
                 catch (System.Exception)
                 {
@@ -40,7 +40,7 @@ namespace AlriRia
         /// <returns></returns>
         public S_TypeList[] _List_Devices()
         {
-            return azd.TypeList.ToArray();
+            return _init.TypeList.ToArray();
         }
         /// <summary>
         /// 寫入視訊音訊從綁定，有視訊時也寫入音訊
@@ -49,7 +49,7 @@ namespace AlriRia
         /// <param name="Output">輸出訊號</param>
         public void _WriteAudioFollowVideo(int Input, int Output)
         {
-            aze.Write(EnumWriteType.AudioFollowVideo, Input, Output);
+            _device.Write(EnumWriteType.AudioFollowVideo, Input, Output);
         }
         /// <summary>
         /// 切換器監看
@@ -57,7 +57,7 @@ namespace AlriRia
         /// <param name="Preview">監看Id</param>
         public void _Preview(int Preview)
         {
-            aze.Write(EnumWriteType.Preview, Preview, 0);
+            _device.Write(EnumWriteType.Preview, Preview, 0);
         }
         /// <summary>
         /// 切換器寫入preset
@@ -65,7 +65,7 @@ namespace AlriRia
         /// <param name="Preset"></param>
         public void _PresetSelect(int Preset)
         {
-            aze.Write(EnumWriteType.Preset, Preset, 0);
+            _device.Write(EnumWriteType.Preset, Preset, 0);
         }
         /// <summary>
         /// 寫入視訊，使用輸入、輸出
@@ -74,7 +74,7 @@ namespace AlriRia
         /// <param name="Output">輸出訊號</param>
         public void _WriteVideo(int Input, int Output)
         {
-            aze.Write(EnumWriteType.Video, Input, Output);
+            _device.Write(EnumWriteType.Video, Input, Output);
         }
         /// <summary>
         /// 打開裝置
@@ -82,7 +82,7 @@ namespace AlriRia
         /// <returns></returns>
         public bool _Open()
         {
-            return aze.Open(_Port, _BaudRate, _WaitAfterWrite);
+            return _device.Open(_Port, _BaudRate, _WaitAfterWrite);
         }
         /// <summary>
         /// 寫入音訊，使用輸入、輸出
@@ -91,21 +91,21 @@ namespace AlriRia
         /// <param name="Output">輸出訊號</param>
         public void _WriteAudio(int Input, int Output)
         {
-            aze.Write(EnumWriteType.Audio, Input, Output);
+            _device.Write(EnumWriteType.Audio, Input, Output);
         }
         /// <summary>
         /// 關閉裝置
         /// </summary>
         public void _Close()
         {
-            aze.Close();
+            _device.Close();
         }
         /// <summary>
         /// 切換器類型使用的計時器
         /// </summary>
         public void _TimerExecute()
         {
-            aze.TimerExecute();
+            _device.TimerExecute();
         }
         /// <summary>
         /// 發起事件_evError
@@ -118,9 +118,9 @@ namespace AlriRia
             // the caller that raised the event.
             try
             {
-                if (azc != null)
+                if (_errorHandler != null)
                 {
-                    azc(_Key, enum_Error, strErrMsg);
+                    _errorHandler(_Key, enum_Error, strErrMsg);
                 }
             }
             catch (System.Exception)
@@ -136,9 +136,9 @@ namespace AlriRia
         {
             try
             {
-                if (azb != null)
+                if (_logHandler != null)
                 {
-                    azb(_Key, strMessage);
+                    _logHandler(_Key, strMessage);
                 }
             }
             catch (System.Exception)
@@ -154,9 +154,9 @@ namespace AlriRia
         {
             try
             {
-                if (aza != null)
+                if (_statusHandler != null)
                 {
-                    aza(_Key, Outputs_Inputs);
+                    _statusHandler(_Key, Outputs_Inputs);
                 }
             }
             catch (System.Exception)
@@ -170,7 +170,7 @@ namespace AlriRia
         /// <returns></returns>
         public bool _IsOpen()
         {
-            return aze.IsOpen();
+            return _device.IsOpen();
         }
         /// <summary>
         /// 判斷設備是否為目前類型
@@ -179,7 +179,7 @@ namespace AlriRia
         /// <returns></returns>
         private bool _EnumType(S_TypeList enum_Type)
         {
-            return enum_Type.Type == azd.Type;
+            return enum_Type.Type == _init.Type;
         }
 
         private sealed partial class RS232Device : VideoRouter.IVideoDevice
@@ -189,18 +189,15 @@ namespace AlriRia
             private SerialPort _serialPort;
             private long _CheckIntervalMillisecond;
             private bool _isDispose;
-            private int _CardInput_Amount_Max;
+            private int _maxPreset;
             private bool _needRelease;
 
             public RS232Device(VideoRouter.EnumType type)
             {
                 _mParam.CommandBuffer = new List<byte>();
-                DateTime current = DateTime.UtcNow;
                 // LastSendTime starts an hour in the past. This makes the first send pass the
                 // minimum wait check straight away.
-                DateTime time = current.AddHours(-1);
-
-                _mController.LastSendTime = time;
+                _mController.LastSendTime = DateTime.UtcNow.AddHours(-1);
                 _mController.Card_Return = string.Empty;
                 _mController.AP = true;
                 _mController.DeviceType = type;
@@ -244,7 +241,6 @@ namespace AlriRia
 
                 }
                 this._mController.Card_Return = string.Empty;
-                this._mController.OutputsInputs = null;
                 this._mController.OutputsInputs = null;
                 this._mController.StopWatch.Reset();
                 this._mController.StopWatch = null;
@@ -313,11 +309,11 @@ namespace AlriRia
             {
                 get
                 {
-                    return this._CardInput_Amount_Max;
+                    return this._maxPreset;
                 }
                 set
                 {
-                    this._CardInput_Amount_Max = value;
+                    this._maxPreset = value;
                 }
             }
             public bool NeedRelease
@@ -416,10 +412,10 @@ namespace AlriRia
                     _serialPort = null;
                 }
             }
-            public void Write(VideoRouter.EnumWriteType enum_WriteType, int Red, int Green)
+            public void Write(VideoRouter.EnumWriteType enum_WriteType, int Input, int Output)
             {
                 bool OutputStatus = false;
-                WriteCommandData tcpsw_data = new WriteCommandData();
+                WriteCommandData commandData = new WriteCommandData();
 
                 switch (enum_WriteType)
                 {
@@ -429,8 +425,8 @@ namespace AlriRia
                         // Routing commands need both the input and the output in the 1-based
                         // ranges. Out-of-range requests are dropped silently, and no error event
                         // is raised.
-                        if (Red >= 1 && Red <= InputAmount &&
-                            Green >= 1 && Green <= OutputAmount)
+                        if (Input >= 1 && Input <= InputAmount &&
+                            Output >= 1 && Output <= OutputAmount)
                         {
                             OutputStatus = true;
                         }
@@ -438,7 +434,7 @@ namespace AlriRia
                     case VideoRouter.EnumWriteType.Preset:
                         // Preset numbers must be in 1..MaxPreset. When MaxPreset is 0, no preset
                         // is ever queued.
-                        if (Red >= 1 && Red <= MaxPreset)
+                        if (Input >= 1 && Input <= MaxPreset)
                         {
                             OutputStatus = true;
                         }
@@ -448,13 +444,12 @@ namespace AlriRia
                 }
                 if (OutputStatus)
                 {
-                    tcpsw_data.Status = CommandStatus.WriteCommand;
-                    tcpsw_data.WriteType = enum_WriteType;
-                    tcpsw_data.Setup = Red;
-                    tcpsw_data.Output = Green;
-                    this._mController.WriteCommands.Add(tcpsw_data);
+                    commandData.Status = CommandStatus.WriteCommand;
+                    commandData.WriteType = enum_WriteType;
+                    commandData.Setup = Input;
+                    commandData.Output = Output;
+                    this._mController.WriteCommands.Add(commandData);
                 }
-                tcpsw_data = new WriteCommandData();
             }
             /// <summary>
             /// 檢查是否要讀取及寫入設備
@@ -560,7 +555,6 @@ namespace AlriRia
                 catch (Exception)
                 {
                 }
-                WriteCommand = new WriteCommandData();
             }
             /// <summary>
             /// 回應設備狀態
@@ -703,15 +697,10 @@ namespace AlriRia
                             }
                             else
                             {
-                                bool isResetPort = false;
                                 // A reply that is still incomplete after one poll interval is
                                 // abandoned. The request is sent again and StatusNotReceived is
                                 // reported each time this happens.
                                 if (DateTimeDiff(_mParam.m_Starttime) >= CheckIntervalMillisecond)
-                                {
-                                    isResetPort = true;
-                                }
-                                if (isResetPort)
                                 {
                                     _mParam.Card_Step = CardStep.SendStatus;
                                     if (OnError != null)
@@ -744,7 +733,7 @@ namespace AlriRia
                 }
             }
 
-            private void WriteCommandToDevice(WriteCommandData TcpSw_Data)
+            private void WriteCommandToDevice(WriteCommandData commandData)
             {
                 bool IsSuccessful;
                 string strs;
@@ -758,59 +747,59 @@ namespace AlriRia
                         this.ReadData();
                         this._mController.Card_Return = string.Empty;
                     }
-                    if (string.IsNullOrEmpty(TcpSw_Data.Command))
+                    if (string.IsNullOrEmpty(commandData.Command))
                     {
                         // Without an explicit command, the text is built from the input and output
                         // numbers. For example, input 3 to output 12 gives "CI35CO3I012". The same
                         // text is used for video, audio and audio-follow-video.
-                        strs = string.Concat("CI35CO", TcpSw_Data.Setup.ToString(), "I0", TcpSw_Data.Output.ToString());
+                        strs = string.Concat("CI35CO", commandData.Setup.ToString(), "I0", commandData.Output.ToString());
                     }
                     else
                     {
-                        strs = TcpSw_Data.Command;
+                        strs = commandData.Command;
                     }
                     this.Send(strs, true);
                     // The local routing table is updated as soon as the command is written,
                     // without waiting for the device to confirm. The next status poll then
                     // overwrites it with what the device reports.
-                    VideoRouter.S_OutputInput tmpToAudio = this._mController.OutputsInputs[TcpSw_Data.Output];
-                    switch (TcpSw_Data.WriteType)
+                    VideoRouter.S_OutputInput outputInput = this._mController.OutputsInputs[commandData.Output];
+                    switch (commandData.WriteType)
                     {
                         case VideoRouter.EnumWriteType.Audio:
                             {
-                                if (tmpToAudio.Audio != TcpSw_Data.Setup)
+                                if (outputInput.Audio != commandData.Setup)
                                 {
-                                    tmpToAudio.Audio = TcpSw_Data.Setup;
+                                    outputInput.Audio = commandData.Setup;
                                     IsSuccessful = true;
                                 }
                                 break;
                             }
                         case VideoRouter.EnumWriteType.Video:
                             {
-                                if (tmpToAudio.Video != TcpSw_Data.Setup)
+                                if (outputInput.Video != commandData.Setup)
                                 {
-                                    tmpToAudio.Video = TcpSw_Data.Setup;
+                                    outputInput.Video = commandData.Setup;
                                     IsSuccessful = true;
                                 }
                                 break;
                             }
                         case VideoRouter.EnumWriteType.AudioFollowVideo:
                             {
-                                if (tmpToAudio.Video != TcpSw_Data.Setup)
+                                if (outputInput.Video != commandData.Setup)
                                 {
-                                    tmpToAudio.Video = TcpSw_Data.Setup;
+                                    outputInput.Video = commandData.Setup;
                                     IsSuccessful = true;
                                 }
-                                if (tmpToAudio.Audio != TcpSw_Data.Setup)
+                                if (outputInput.Audio != commandData.Setup)
                                 {
-                                    tmpToAudio.Audio = TcpSw_Data.Setup;
+                                    outputInput.Audio = commandData.Setup;
                                     IsSuccessful = true;
                                 }
                                 break;
                             }
                     }
                     // The copy is stored back into the array so the change is kept.
-                    this._mController.OutputsInputs[TcpSw_Data.Output] = tmpToAudio;
+                    this._mController.OutputsInputs[commandData.Output] = outputInput;
                     if (IsSuccessful)
                     {
                         this.OnVideoSwitched?.Invoke(this._mController.OutputsInputs);
@@ -828,8 +817,7 @@ namespace AlriRia
                 {
                     _serialPort.Write(sndString, 0, sndString.Length);
 
-                    DateTime current = DateTime.UtcNow;
-                    _mController.LastSendTime = current;
+                    _mController.LastSendTime = DateTime.UtcNow;
 
                     ret = true;
                 }
@@ -852,8 +840,7 @@ namespace AlriRia
                 {
                     _serialPort.Write(m);
 
-                    DateTime current = DateTime.UtcNow;
-                    _mController.LastSendTime = current;
+                    _mController.LastSendTime = DateTime.UtcNow;
 
                     ret = true;
                 }

@@ -7,11 +7,11 @@ namespace AlriRia
     public partial class VideoRouter
     {
         //Variabili Locali
-        private S_Init azd;
-        private IVideoDevice aze;
-        private _evStatusEventHandler aza;
-        private _evLogEventHandler azb;
-        private _evErrorEventHandler azc;
+        private S_Init _init;
+        private IVideoDevice _device;
+        private _evStatusEventHandler _statusHandler;
+        private _evLogEventHandler _logHandler;
+        private _evErrorEventHandler _errorHandler;
 
         /// <summary>
         /// Chiave del router nella collection
@@ -33,15 +33,15 @@ namespace AlriRia
         /// <summary>
         /// Evento di modifica dello stato del video router
         /// </summary>
-        public event _evStatusEventHandler evStatus { add { aza += value; } remove { aza -= value; } }
+        public event _evStatusEventHandler evStatus { add { _statusHandler += value; } remove { _statusHandler -= value; } }
         /// <summary>
         /// Evento di log
         /// </summary>
-        public event _evLogEventHandler evLog { add { azb += value; } remove { azb -= value; } }
+        public event _evLogEventHandler evLog { add { _logHandler += value; } remove { _logHandler -= value; } }
         /// <summary>
         /// Evento di errore
         /// </summary>
-        public event _evErrorEventHandler evError { add { azc += value; } remove { azc -= value; } }
+        public event _evErrorEventHandler evError { add { _errorHandler += value; } remove { _errorHandler -= value; } }
 
         /// <summary>
         /// Crea il video router del tipo indicato
@@ -51,8 +51,8 @@ namespace AlriRia
         public VideoRouter(string Key, EnumType Type)
         {
             _Key = Key;
-            azd.Type = Type;
-            azd.TypeList = new List<S_TypeList>
+            _init.Type = Type;
+            _init.TypeList = new List<S_TypeList>
             {
                 new S_TypeList
                 {
@@ -66,8 +66,8 @@ namespace AlriRia
                     PortType = EnumPortType.Serial,
                 },
             };
-            azd.DeviceIndex = azd.TypeList.FindIndex(_EnumType);
-            S_TypeList current = azd.TypeList.Find(_EnumType);
+            _init.DeviceIndex = _init.TypeList.FindIndex(_EnumType);
+            S_TypeList current = _init.TypeList.Find(_EnumType);
 
             RS232Device device = new RS232Device(Type);
             device.InputAmount = current.MaxInput;
@@ -76,7 +76,7 @@ namespace AlriRia
             device.CheckIntervalMillisecond = current.WaitAfterWrite;
             device.OnVideoSwitched += _Event_Status;
             device.OnError += _Event_Error;
-            aze = device;
+            _device = device;
 
             _BaudRate = current.BaudRate;
             _WaitAfterWrite = current.WaitAfterWrite;
@@ -92,7 +92,7 @@ namespace AlriRia
             bool Open(string strPort, int baudRate, long checkIntervalMillisecond);
             void Close();
             bool IsOpen();
-            void Write(EnumWriteType enum_WriteType, int Red, int Green);
+            void Write(EnumWriteType enum_WriteType, int Input, int Output);
             void TimerExecute();
 
             event _evStatus OnVideoSwitched;
