@@ -322,9 +322,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OngetBitstreamInfoCompleted(object state) {
-            if ((this.ago != null)) {
+            if ((this.getBitstreamInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.ago(this, new getBitstreamInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getBitstreamInfoCompleted(this, new getBitstreamInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OngetInstalledEnablementsCompleted(object state) {
-            if ((this.agp != null)) {
+            if ((this.getInstalledEnablementsCompleted != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.agp(this, new getInstalledEnablementsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getInstalledEnablementsCompleted(this, new getInstalledEnablementsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -424,19 +424,19 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         
         public System.Func<listMacrosRequest, System.AsyncCallback, object, System.IAsyncResult> BeginlistMacrosDelegate {
             get {
-                return this.agq;
+                return this.BeginlistMacrosDelegateField;
             }
             private set {
-                this.agq = value;
+                this.BeginlistMacrosDelegateField = value;
             }
         }
 
         public System.Func<System.IAsyncResult, macro[]> EndlistMacrosDelegate {
             get {
-                return this.agr;
+                return this.EndlistMacrosDelegateField;
             }
             private set {
-                this.agr = value;
+                this.EndlistMacrosDelegateField = value;
             }
         }
     }

@@ -51,13 +51,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         
         private System.Threading.SendOrPostCallback ongetInstalledEnablementsCompletedDelegate;
         
-        private System.EventHandler<getBitstreamInfoCompletedEventArgs> ago;
+        private System.Func<listMacrosRequest, System.AsyncCallback, object, System.IAsyncResult> BeginlistMacrosDelegateField;
         
-        private System.EventHandler<getInstalledEnablementsCompletedEventArgs> agp;
-        
-        private System.Func<listMacrosRequest, System.AsyncCallback, object, System.IAsyncResult> agq;
-        
-        private System.Func<System.IAsyncResult, macro[]> agr;
+        private System.Func<System.IAsyncResult, macro[]> EndlistMacrosDelegateField;
         
         public SystemManagementService_v1_1Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
@@ -76,23 +72,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         
         public event System.EventHandler<getHotButtonAssignmentsCompletedEventArgs> getHotButtonAssignmentsCompleted;
         
-        public event System.EventHandler<getBitstreamInfoCompletedEventArgs> getBitstreamInfoCompleted {
-            add {
-                this.ago += value;
-            }
-            remove {
-                this.ago -= value;
-            }
-        }
+        public event System.EventHandler<getBitstreamInfoCompletedEventArgs> getBitstreamInfoCompleted;
         
-        public event System.EventHandler<getInstalledEnablementsCompletedEventArgs> getInstalledEnablementsCompleted {
-            add {
-                this.agp += value;
-            }
-            remove {
-                this.agp -= value;
-            }
-        }
+        public event System.EventHandler<getInstalledEnablementsCompletedEventArgs> getInstalledEnablementsCompleted;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         listMacrosResponse SystemManagementService_v1_1.listMacros(listMacrosRequest1 request) {
