@@ -9,9 +9,9 @@ namespace DeviceManagerDB
     [Table("m_devices")]
     public class Device
     {
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_INSTANCE { get; set; }
         public virtual Instance Instance { get; set; }
         public virtual ICollection<DeviceSetting> DeviceSettings { get; set; }

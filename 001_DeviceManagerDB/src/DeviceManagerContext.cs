@@ -32,12 +32,6 @@ namespace DeviceManagerDB
 
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
-            // "uint" non è un tipo di MariaDB: le colonne così marcate diventano int unsigned.
-            foreach (var entity in modelBuilder.Model.GetEntityTypes())
-                foreach (var property in entity.GetProperties())
-                    if (property.GetColumnType() == "uint")
-                        property.SetColumnType("int unsigned");
-
             // Le navigazioni usano le colonne ID_* esistenti, non colonne ombra.
             modelBuilder.Entity<InstanceSetting>().HasOne(s => s.Instance).WithMany(i => i.InstanceSettings).HasForeignKey(s => s.ID_INSTANCE);
             modelBuilder.Entity<Device>().HasOne(d => d.Instance).WithMany(i => i.Devices).HasForeignKey(d => d.ID_INSTANCE);

@@ -10,9 +10,9 @@ namespace DeviceManagerDB
     [Table("m_device_settings")]
     public class DeviceSetting
     {
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_DEVICE { get; set; }
         /// <summary>
         /// KEY1 is required and capped at 45 characters; VALUESTRING allows null.
@@ -23,7 +23,7 @@ namespace DeviceManagerDB
         [StringLength(45)]
         public string VALUESTRING { get; set; }
 
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public virtual Device Device { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace DeviceManagerDB
     [Table("m_status")]
     public class DeviceStatus
     {
-        [Column("ID", TypeName = "uint")]
+        [Column("ID", TypeName = "int unsigned")]
         public uint Id { get; set; }
         [Column("KEY1")]
         [StringLength(32)]

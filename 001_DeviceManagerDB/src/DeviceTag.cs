@@ -11,7 +11,7 @@ namespace DeviceManagerDB
     [Table("m_device_tags")]
     public class DeviceTag
     {
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
         /// <summary>
         /// ID_UNIVERSAL and DESCRIPTION are both required and limited to 45 characters.
@@ -26,7 +26,7 @@ namespace DeviceManagerDB
         /// ENABLED is a non-nullable bool, so a new tag starts disabled unless set.
         /// </summary>
         public bool ENABLED { get; set; }
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_INSTANCE { get; set; }
         public virtual ICollection<DeviceTagDetail> DeviceTagDetails { get; set; }
         public virtual Instance Instance { get; set; }

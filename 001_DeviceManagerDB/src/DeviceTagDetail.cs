@@ -9,11 +9,11 @@ namespace DeviceManagerDB
     [Table("m_device_tag_details")]
     public class DeviceTagDetail
     {
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_TAG { get; set; }
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_DETAIL { get; set; }
         [Required]
         [StringLength(45)]
@@ -25,7 +25,7 @@ namespace DeviceManagerDB
         [StringLength(512)]
         public string VALUESTRING { get; set; }
 
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public virtual DeviceTag DeviceTag { get; set; }
     }
 }

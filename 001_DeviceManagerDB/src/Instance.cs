@@ -12,7 +12,7 @@ namespace DeviceManagerDB
     [Table("m_instances")]
     public class Instance
     {
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
         /// <summary>
         /// NAME and DESCRIPTION are required and limited to 45 characters each.

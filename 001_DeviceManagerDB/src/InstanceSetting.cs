@@ -10,10 +10,10 @@ namespace DeviceManagerDB
     [Table("m_instance_settings")]
     public class InstanceSetting
     {
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID { get; set; }
 
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public long ID_INSTANCE { get; set; }
 
         [Required]
@@ -26,7 +26,7 @@ namespace DeviceManagerDB
         [StringLength(45)]
         public string VALUESTRING { get; set; }
 
-        [Column(TypeName = "uint")]
+        [Column(TypeName = "int unsigned")]
         public virtual Instance Instance { get; set; }
     }
 }

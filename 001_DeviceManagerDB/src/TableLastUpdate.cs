@@ -12,7 +12,7 @@ namespace DeviceManagerDB
     [Table("table_last_update")]
     public class TableLastUpdate
     {
-        [Column("ID", TypeName = "uint")]
+        [Column("ID", TypeName = "int unsigned")]
         public uint Id { get; set; }
         [Column("TABLE_NAME")]
         [StringLength(100)]
